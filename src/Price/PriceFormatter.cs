@@ -1,5 +1,5 @@
 /*
- * Both public extensions share one private rounding step, then multiply by 100 and cast.
+ * Both public extensions multiply by 100, share one private rounding step, then cast.
  */
 using System;
 
@@ -9,14 +9,14 @@ namespace VelneMex.EPi.Commerce.Payment.Price
     {
         public static int RoundToInt(this decimal price)
         {
-            // Example: 2.5 becomes 3, then 300; results outside the int range make the decimal
+            // Example: 12.345 becomes 1234.5, then 1235; results outside the int range make the decimal
             // cast throw OverflowException.
-            return (int)(Round(price) * 100);
+            return (int)Round(price * 100);
         }
 
         public static long RoundToLong(this decimal price)
         {
-            return (long)(Round(price) * 100);
+            return (long)Round(price * 100);
         }
 
         private static decimal Round(this decimal price)

@@ -7,17 +7,19 @@ namespace VelneMex.EPi.Commerce.Payment.Tests
     public class PriceFormatterTests
     {
         [Theory]
-        [InlineData("2.5", 300)]
-        [InlineData("-2.5", -300)]
-        public void RoundToInt_RoundsMidpointAwayFromZeroThenMultipliesBy100(string price, int expected)
+        [InlineData("12.34", 1234)]
+        [InlineData("0.125", 13)]
+        [InlineData("-0.125", -13)]
+        public void RoundToInt_KeepsCentsAndRoundsMidpointAwayFromZero(string price, int expected)
         {
             Assert.Equal(expected, decimal.Parse(price, System.Globalization.CultureInfo.InvariantCulture).RoundToInt());
         }
 
         [Theory]
-        [InlineData("0.5", 100L)]
-        [InlineData("-0.5", -100L)]
-        public void RoundToLong_RoundsMidpointAwayFromZeroThenMultipliesBy100(string price, long expected)
+        [InlineData("12.34", 1234L)]
+        [InlineData("0.005", 1L)]
+        [InlineData("-0.005", -1L)]
+        public void RoundToLong_KeepsCentsAndRoundsMidpointAwayFromZero(string price, long expected)
         {
             Assert.Equal(expected, decimal.Parse(price, System.Globalization.CultureInfo.InvariantCulture).RoundToLong());
         }
